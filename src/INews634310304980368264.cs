@@ -1,8 +1,4 @@
 using System;
-using System.Linq.Expressions;
-using System.Reflection.Emit;
-using System.Data.Linq;
-using System.Data.Linq.Mapping;
 using Cmt6.Models.LinqToSql;
 
 #region LinqToEntityType
